@@ -1,0 +1,143 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Core
+{
+    [DesignerGenerated]
+    public partial class OptionsForm : Form
+    {
+        private IContainer components;
+        [AccessedThroughProperty("InputTextBox")]
+        private TextBox _InputTextBox;
+        [AccessedThroughProperty("SecondaryPictureBox")]
+        private PictureBox _SecondaryPictureBox;
+        [AccessedThroughProperty("PrimaryPictureBox")]
+        private PictureBox _PrimaryPictureBox;
+        [AccessedThroughProperty("OptionCheckBox")]
+        private CheckBox _OptionCheckBox;
+
+        [DebuggerNonUserCode]
+        public OptionsForm()
+        {
+            base.Load += new EventHandler(this.OptionsForm_Load);
+            this.InitializeComponent();
+        }
+
+        [DebuggerNonUserCode]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && (this.components != null))
+                {
+                    this.components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        internal virtual TextBox InputTextBox
+        {
+            [DebuggerNonUserCode]
+            get => 
+                this._InputTextBox;
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                MouseEventHandler handler = new MouseEventHandler(this.InputTextBox_MouseClick);
+                MouseEventHandler handler2 = new MouseEventHandler(this.InputTextBox_MouseDoubleClick);
+                MouseEventHandler handler3 = new MouseEventHandler(this.InputTextBox_MouseDown);
+                MouseEventHandler handler4 = new MouseEventHandler(this.InputTextBox_MouseMove);
+                MouseEventHandler handler5 = new MouseEventHandler(this.InputTextBox_MouseUp);
+                MouseEventHandler handler6 = new MouseEventHandler(this.InputTextBox_MouseWheel);
+                EventHandler handler7 = new EventHandler(this.InputTextBox_MouseEnter);
+                EventHandler handler8 = new EventHandler(this.InputTextBox_MouseHover);
+                EventHandler handler9 = new EventHandler(this.InputTextBox_MouseLeave);
+                if (this._InputTextBox != null)
+                {
+                    this._InputTextBox.MouseClick -= handler;
+                    this._InputTextBox.MouseDoubleClick -= handler2;
+                    this._InputTextBox.MouseDown -= handler3;
+                    this._InputTextBox.MouseMove -= handler4;
+                    this._InputTextBox.MouseUp -= handler5;
+                    this._InputTextBox.MouseWheel -= handler6;
+                    this._InputTextBox.MouseEnter -= handler7;
+                    this._InputTextBox.MouseHover -= handler8;
+                    this._InputTextBox.MouseLeave -= handler9;
+                }
+                this._InputTextBox = value;
+                if (this._InputTextBox != null)
+                {
+                    this._InputTextBox.MouseClick += handler;
+                    this._InputTextBox.MouseDoubleClick += handler2;
+                    this._InputTextBox.MouseDown += handler3;
+                    this._InputTextBox.MouseMove += handler4;
+                    this._InputTextBox.MouseUp += handler5;
+                    this._InputTextBox.MouseWheel += handler6;
+                    this._InputTextBox.MouseEnter += handler7;
+                    this._InputTextBox.MouseHover += handler8;
+                    this._InputTextBox.MouseLeave += handler9;
+                }
+            }
+        }
+
+        internal virtual PictureBox SecondaryPictureBox
+        {
+            [DebuggerNonUserCode]
+            get => 
+                this._SecondaryPictureBox;
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = new EventHandler(this.SecondaryPictureBox_Click);
+                if (this._SecondaryPictureBox != null)
+                {
+                    this._SecondaryPictureBox.Click -= handler;
+                }
+                this._SecondaryPictureBox = value;
+                if (this._SecondaryPictureBox != null)
+                {
+                    this._SecondaryPictureBox.Click += handler;
+                }
+            }
+        }
+
+        internal virtual PictureBox PrimaryPictureBox
+        {
+            [DebuggerNonUserCode]
+            get => 
+                this._PrimaryPictureBox;
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = new EventHandler(this.PrimaryPictureBox_Click);
+                if (this._PrimaryPictureBox != null)
+                {
+                    this._PrimaryPictureBox.Click -= handler;
+                }
+                this._PrimaryPictureBox = value;
+                if (this._PrimaryPictureBox != null)
+                {
+                    this._PrimaryPictureBox.Click += handler;
+                }
+            }
+        }
+
+        internal virtual CheckBox OptionCheckBox
+        {
+            [DebuggerNonUserCode]
+            get => 
+                this._OptionCheckBox;
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set => 
+                this._OptionCheckBox = value;
+        }
+    }
+}

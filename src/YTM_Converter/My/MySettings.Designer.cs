@@ -1,0 +1,65 @@
+using Core;
+using Microsoft.VisualBasic.ApplicationServices;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+
+namespace YTM_Converter.My
+{
+    [EditorBrowsable(EditorBrowsableState.Advanced), GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
+    internal sealed class MySettings : ApplicationSettingsBase
+    {
+        private static bool addedHandler;
+        private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized(new MySettings());
+        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+        [DebuggerNonUserCode]
+        public MySettings()
+        {
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced), DebuggerNonUserCode]
+        private static void AutoSaveSettings(object sender, EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                SettingsAccess.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+                if (!addedHandler)
+                {
+                    object lockObject = addedHandlerLockObject;
+                    ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
+                    bool lockTaken = false;
+                    try
+                    {
+                        Monitor.Enter(lockObject, ref lockTaken);
+                        if (!addedHandler)
+                        {
+                            MyProject.Application.Shutdown += new ShutdownEventHandler(AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally
+                    {
+                        if (lockTaken)
+                        {
+                            Monitor.Exit(lockObject);
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
