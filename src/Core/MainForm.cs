@@ -41,6 +41,7 @@ namespace Core
         private WebBrowser _SecondaryWebBrowser;
         [AccessedThroughProperty("FooterPictureBox")]
         private PictureBox _FooterPictureBox;
+        private string lastUrl;
 
         [DebuggerNonUserCode]
         public MainForm()
@@ -246,6 +247,52 @@ namespace Core
                     this._FooterPictureBox.Click += handler;
                 }
             }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            this.TitleLabel.Text = MyProject.Application.Info.Title;
+            this.VersionLabel.Text = MyProject.Application.Info.Version.ToString();
+            this.AuthorLabel.Text = MyProject.Application.Info.CompanyName;
+            this.UpdateTimer.Start();
+            if (SettingsAccess.Settings.ShowInformation)
+            {
+                MyProject.Forms.OptionsForm.ShowDialog();
+            }
+        }
+
+        private void UpdateTimer_Tick(object sender, EventArgs e)
+        {
+            string text = this.UrlTextBox.Text.Trim();
+            if (text == this.lastUrl)
+            {
+                return;
+            }
+            this.lastUrl = text;
+            Uri uri;
+            if (text.Length == 0)
+            {
+                this.StatusLabel.Text = "Paste a YouTube link into the box.";
+            }
+            else if (!Uri.TryCreate(text, UriKind.Absolute, out uri) || (Array.IndexOf(new string[] { "youtube.com", "www.youtube.com", "m.youtube.com", "youtu.be" }, uri.Host) < 0))
+            {
+                this.StatusLabel.Text = "This is not a YouTube link.";
+            }
+            else
+            {
+                this.StatusLabel.Text = "Converting " + text + " ...";
+                this.MainWebBrowser.Navigate(string.Format(SettingsAccess.Settings.ConverterUrl, Uri.EscapeDataString(text)));
+            }
+        }
+
+        private void LogoPictureBox_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.OptionsForm.ShowDialog();
+        }
+
+        private void FooterPictureBox_Click(object sender, EventArgs e)
+        {
+            this.SecondaryWebBrowser.Navigate(SettingsAccess.Settings.DonateUrl);
         }
     }
 }

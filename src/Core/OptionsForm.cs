@@ -139,5 +139,72 @@ namespace Core
             set => 
                 this._OptionCheckBox = value;
         }
+
+        private void OptionsForm_Load(object sender, EventArgs e)
+        {
+            this.OptionCheckBox.Checked = SettingsAccess.Settings.ShowInformation;
+        }
+
+        private void PrimaryPictureBox_Click(object sender, EventArgs e)
+        {
+            SettingsAccess.Settings.ShowInformation = this.OptionCheckBox.Checked;
+            this.Close();
+        }
+
+        private void SecondaryPictureBox_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void LeaveInputTextBox()
+        {
+            this.InputTextBox.SelectionLength = 0;
+            this.OptionCheckBox.Focus();
+        }
+
+        private void InputTextBox_MouseClick(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseMove(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseWheel(object sender, MouseEventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseEnter(object sender, EventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseHover(object sender, EventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
+
+        private void InputTextBox_MouseLeave(object sender, EventArgs e)
+        {
+            this.LeaveInputTextBox();
+        }
     }
 }

@@ -1,5 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
+using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -22,6 +23,12 @@ namespace Core
         protected override void OnCreateMainForm()
         {
             this.MainForm = MyProject.Forms.MainForm;
+        }
+
+        [STAThread, DebuggerHidden]
+        internal static void Main(string[] args)
+        {
+            MyProject.Application.Run(args);
         }
     }
 }

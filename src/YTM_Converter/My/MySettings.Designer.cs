@@ -61,5 +61,30 @@ namespace YTM_Converter.My
                 return defaultInstance;
             }
         }
+
+        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("True")]
+        public bool ShowInformation
+        {
+            get => 
+                Conversions.ToBoolean(this["ShowInformation"]);
+            set
+            {
+                this["ShowInformation"] = value;
+            }
+        }
+
+        [ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("http://localhost:8790/convert?url={0}")]
+        public string ConverterUrl
+        {
+            get => 
+                Conversions.ToString(this["ConverterUrl"]);
+        }
+
+        [ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("http://localhost:8790/donate")]
+        public string DonateUrl
+        {
+            get => 
+                Conversions.ToString(this["DonateUrl"]);
+        }
     }
 }

@@ -1,0 +1,126 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Core
+{
+    public partial class MainForm
+    {
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.HeaderPanel = new Panel();
+            this.LogoPictureBox = new PictureBox();
+            this.TitleLabel = new Label();
+            this.VersionLabel = new Label();
+            this.AuthorLabel = new Label();
+            this.IconPictureBox = new PictureBox();
+            this.UrlLabel = new Label();
+            this.UrlTextBox = new TextBox();
+            this.StatusLabel = new Label();
+            this.MainWebBrowser = new WebBrowser();
+            this.ThumbnailPictureBox = new PictureBox();
+            this.BannerPictureBox = new PictureBox();
+            this.SecondaryWebBrowser = new WebBrowser();
+            this.FooterPictureBox = new PictureBox();
+            this.UpdateTimer = new Timer(this.components);
+            this.HeaderPanel.SuspendLayout();
+            this.IconPictureBox.SuspendLayout();
+            ((ISupportInitialize) this.LogoPictureBox).BeginInit();
+            ((ISupportInitialize) this.IconPictureBox).BeginInit();
+            ((ISupportInitialize) this.ThumbnailPictureBox).BeginInit();
+            ((ISupportInitialize) this.BannerPictureBox).BeginInit();
+            ((ISupportInitialize) this.FooterPictureBox).BeginInit();
+            this.SuspendLayout();
+            this.HeaderPanel.BackColor = Color.Transparent;
+            this.HeaderPanel.Controls.Add(this.LogoPictureBox);
+            this.HeaderPanel.Controls.Add(this.TitleLabel);
+            this.HeaderPanel.Controls.Add(this.VersionLabel);
+            this.HeaderPanel.Controls.Add(this.AuthorLabel);
+            this.HeaderPanel.Dock = DockStyle.Top;
+            this.HeaderPanel.Location = new Point(0, 0);
+            this.HeaderPanel.Name = "HeaderPanel";
+            this.HeaderPanel.Size = new Size(500, 68);
+            this.LogoPictureBox.Cursor = Cursors.Hand;
+            this.LogoPictureBox.Image = ProjectResources.info;
+            this.LogoPictureBox.Location = new Point(12, 10);
+            this.LogoPictureBox.Name = "LogoPictureBox";
+            this.LogoPictureBox.Size = new Size(48, 48);
+            this.TitleLabel.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+            this.TitleLabel.Location = new Point(70, 8);
+            this.TitleLabel.Name = "TitleLabel";
+            this.TitleLabel.Size = new Size(418, 22);
+            this.VersionLabel.Location = new Point(70, 32);
+            this.VersionLabel.Name = "VersionLabel";
+            this.VersionLabel.Size = new Size(418, 15);
+            this.AuthorLabel.Location = new Point(70, 48);
+            this.AuthorLabel.Name = "AuthorLabel";
+            this.AuthorLabel.Size = new Size(418, 15);
+            this.IconPictureBox.Controls.Add(this.UrlLabel);
+            this.IconPictureBox.Controls.Add(this.UrlTextBox);
+            this.IconPictureBox.Image = ProjectResources.roundedtextboxbackgroundimage;
+            this.IconPictureBox.Location = new Point(12, 76);
+            this.IconPictureBox.Name = "IconPictureBox";
+            this.IconPictureBox.Size = new Size(476, 56);
+            this.UrlLabel.BackColor = Color.Transparent;
+            this.UrlLabel.Location = new Point(8, 6);
+            this.UrlLabel.Name = "UrlLabel";
+            this.UrlLabel.Size = new Size(460, 16);
+            this.UrlLabel.Text = "YouTube link:";
+            this.UrlTextBox.Location = new Point(8, 26);
+            this.UrlTextBox.Name = "UrlTextBox";
+            this.UrlTextBox.Size = new Size(460, 20);
+            this.StatusLabel.BackColor = Color.Transparent;
+            this.StatusLabel.Location = new Point(12, 140);
+            this.StatusLabel.Name = "StatusLabel";
+            this.StatusLabel.Size = new Size(476, 18);
+            this.MainWebBrowser.Location = new Point(12, 164);
+            this.MainWebBrowser.Name = "MainWebBrowser";
+            this.MainWebBrowser.Size = new Size(476, 120);
+            this.ThumbnailPictureBox.Image = ProjectResources.convertbackgroundimage;
+            this.ThumbnailPictureBox.Location = new Point(12, 294);
+            this.ThumbnailPictureBox.Name = "ThumbnailPictureBox";
+            this.ThumbnailPictureBox.Size = new Size(120, 90);
+            this.BannerPictureBox.Image = ProjectResources.dorbeza;
+            this.BannerPictureBox.Location = new Point(140, 294);
+            this.BannerPictureBox.Name = "BannerPictureBox";
+            this.BannerPictureBox.Size = new Size(348, 60);
+            this.SecondaryWebBrowser.Location = new Point(140, 360);
+            this.SecondaryWebBrowser.Name = "SecondaryWebBrowser";
+            this.SecondaryWebBrowser.Size = new Size(240, 50);
+            this.FooterPictureBox.Cursor = Cursors.Hand;
+            this.FooterPictureBox.Image = ProjectResources.donate;
+            this.FooterPictureBox.Location = new Point(388, 360);
+            this.FooterPictureBox.Name = "FooterPictureBox";
+            this.FooterPictureBox.Size = new Size(100, 50);
+            this.UpdateTimer.Interval = 1000;
+            this.AutoScaleMode = AutoScaleMode.None;
+            this.BackgroundImage = ProjectResources.ytmconverterbackgroundimage;
+            this.ClientSize = new Size(500, 420);
+            this.Controls.Add(this.HeaderPanel);
+            this.Controls.Add(this.IconPictureBox);
+            this.Controls.Add(this.StatusLabel);
+            this.Controls.Add(this.MainWebBrowser);
+            this.Controls.Add(this.ThumbnailPictureBox);
+            this.Controls.Add(this.BannerPictureBox);
+            this.Controls.Add(this.SecondaryWebBrowser);
+            this.Controls.Add(this.FooterPictureBox);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.Name = "MainForm";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "YTM Converter";
+            this.HeaderPanel.ResumeLayout(false);
+            this.IconPictureBox.ResumeLayout(false);
+            this.IconPictureBox.PerformLayout();
+            ((ISupportInitialize) this.LogoPictureBox).EndInit();
+            ((ISupportInitialize) this.IconPictureBox).EndInit();
+            ((ISupportInitialize) this.ThumbnailPictureBox).EndInit();
+            ((ISupportInitialize) this.BannerPictureBox).EndInit();
+            ((ISupportInitialize) this.FooterPictureBox).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
