@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Core
 {
@@ -23,8 +22,7 @@ namespace Core
             {
                 if (ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager1 = new ResourceManager(ResourceLoader.GetString(3669), typeof(ProjectResources).Assembly);
-                    resourceMan = manager1;
+                    resourceMan = new ResourceManager(ResourceLoader.GetString(3669), typeof(ProjectResources).Assembly);
                 }
                 return resourceMan;
             }
@@ -44,43 +42,43 @@ namespace Core
         internal static Bitmap dorbeza
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3716), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3716), resourceCulture);
         }
 
         internal static Bitmap convertbackgroundimage
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3741), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3741), resourceCulture);
         }
 
         internal static Bitmap donate
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3786), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3786), resourceCulture);
         }
 
         internal static Bitmap info
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3799), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3799), resourceCulture);
         }
 
         internal static Bitmap roundedtextboxbackgroundimage
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3808), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3808), resourceCulture);
         }
 
         internal static Bitmap ytmconverterbackgroundimage
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3867), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3867), resourceCulture);
         }
 
         internal static Bitmap ytmconverterinformationbackgroundimage
         {
             get => 
-                ((Bitmap) RuntimeHelpers.GetObjectValue(ResourceManager.GetObject(ResourceLoader.GetString(3922), resourceCulture)));
+                (Bitmap) ResourceManager.GetObject(ResourceLoader.GetString(3922), resourceCulture);
         }
     }
 }
