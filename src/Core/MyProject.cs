@@ -6,7 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Core
@@ -119,7 +118,7 @@ namespace Core
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o) => 
-                base.Equals(RuntimeHelpers.GetObjectValue(o));
+                base.Equals(o);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override int GetHashCode() => 
@@ -140,7 +139,7 @@ namespace Core
 
             [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o) => 
-                base.Equals(RuntimeHelpers.GetObjectValue(o));
+                base.Equals(o);
 
             [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
             public override int GetHashCode() => 

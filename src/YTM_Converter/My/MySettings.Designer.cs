@@ -6,8 +6,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 
 namespace YTM_Converter.My
 {
@@ -16,7 +14,7 @@ namespace YTM_Converter.My
     {
         private static bool addedHandler;
         private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized(new MySettings());
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode]
         public MySettings()
@@ -38,23 +36,12 @@ namespace YTM_Converter.My
             {
                 if (!addedHandler)
                 {
-                    object lockObject = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        Monitor.Enter(lockObject, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            Monitor.Exit(lockObject);
                         }
                     }
                 }
