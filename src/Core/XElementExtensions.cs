@@ -18,21 +18,9 @@ namespace Core
         [SpecialName]
         public static string get_Value(IEnumerable<XElement> source)
         {
-            IEnumerator<XElement> enumerator = null;
-            try
+            foreach (XElement element in source)
             {
-                enumerator = source.GetEnumerator();
-                if (enumerator.MoveNext())
-                {
-                    return enumerator.Current.Value;
-                }
-            }
-            finally
-            {
-                if (enumerator != null)
-                {
-                    enumerator.Dispose();
-                }
+                return element.Value;
             }
             return null;
         }
@@ -40,42 +28,19 @@ namespace Core
         [SpecialName]
         public static void set_Value(IEnumerable<XElement> source, string value)
         {
-            IEnumerator<XElement> enumerator = null;
-            try
+            foreach (XElement element in source)
             {
-                enumerator = source.GetEnumerator();
-                if (enumerator.MoveNext())
-                {
-                    enumerator.Current.Value = value;
-                }
-            }
-            finally
-            {
-                if (enumerator != null)
-                {
-                    enumerator.Dispose();
-                }
+                element.Value = value;
+                break;
             }
         }
 
         [SpecialName]
         public static string get_AttributeValue(IEnumerable<XElement> source, XName name)
         {
-            IEnumerator<XElement> enumerator = null;
-            try
+            foreach (XElement element in source)
             {
-                enumerator = source.GetEnumerator();
-                if (enumerator.MoveNext())
-                {
-                    return (string) enumerator.Current.Attribute(name);
-                }
-            }
-            finally
-            {
-                if (enumerator != null)
-                {
-                    enumerator.Dispose();
-                }
+                return (string) element.Attribute(name);
             }
             return null;
         }
@@ -83,21 +48,10 @@ namespace Core
         [SpecialName]
         public static void set_AttributeValue(IEnumerable<XElement> source, XName name, string value)
         {
-            IEnumerator<XElement> enumerator = null;
-            try
+            foreach (XElement element in source)
             {
-                enumerator = source.GetEnumerator();
-                if (enumerator.MoveNext())
-                {
-                    enumerator.Current.SetAttributeValue(name, value);
-                }
-            }
-            finally
-            {
-                if (enumerator != null)
-                {
-                    enumerator.Dispose();
-                }
+                element.SetAttributeValue(name, value);
+                break;
             }
         }
 
