@@ -51,39 +51,39 @@ namespace Core
             [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler handler = new MouseEventHandler(this.InputTextBox_MouseClick);
-                MouseEventHandler handler2 = new MouseEventHandler(this.InputTextBox_MouseDoubleClick);
-                MouseEventHandler handler3 = new MouseEventHandler(this.InputTextBox_MouseDown);
-                MouseEventHandler handler4 = new MouseEventHandler(this.InputTextBox_MouseMove);
-                MouseEventHandler handler5 = new MouseEventHandler(this.InputTextBox_MouseUp);
-                MouseEventHandler handler6 = new MouseEventHandler(this.InputTextBox_MouseWheel);
-                EventHandler handler7 = new EventHandler(this.InputTextBox_MouseEnter);
-                EventHandler handler8 = new EventHandler(this.InputTextBox_MouseHover);
-                EventHandler handler9 = new EventHandler(this.InputTextBox_MouseLeave);
+                MouseEventHandler mouseClickHandler = new MouseEventHandler(this.InputTextBox_MouseClick);
+                MouseEventHandler mouseDoubleClickHandler = new MouseEventHandler(this.InputTextBox_MouseDoubleClick);
+                MouseEventHandler mouseDownHandler = new MouseEventHandler(this.InputTextBox_MouseDown);
+                MouseEventHandler mouseMoveHandler = new MouseEventHandler(this.InputTextBox_MouseMove);
+                MouseEventHandler mouseUpHandler = new MouseEventHandler(this.InputTextBox_MouseUp);
+                MouseEventHandler mouseWheelHandler = new MouseEventHandler(this.InputTextBox_MouseWheel);
+                EventHandler mouseEnterHandler = new EventHandler(this.InputTextBox_MouseEnter);
+                EventHandler mouseHoverHandler = new EventHandler(this.InputTextBox_MouseHover);
+                EventHandler mouseLeaveHandler = new EventHandler(this.InputTextBox_MouseLeave);
                 if (this._InputTextBox != null)
                 {
-                    this._InputTextBox.MouseClick -= handler;
-                    this._InputTextBox.MouseDoubleClick -= handler2;
-                    this._InputTextBox.MouseDown -= handler3;
-                    this._InputTextBox.MouseMove -= handler4;
-                    this._InputTextBox.MouseUp -= handler5;
-                    this._InputTextBox.MouseWheel -= handler6;
-                    this._InputTextBox.MouseEnter -= handler7;
-                    this._InputTextBox.MouseHover -= handler8;
-                    this._InputTextBox.MouseLeave -= handler9;
+                    this._InputTextBox.MouseClick -= mouseClickHandler;
+                    this._InputTextBox.MouseDoubleClick -= mouseDoubleClickHandler;
+                    this._InputTextBox.MouseDown -= mouseDownHandler;
+                    this._InputTextBox.MouseMove -= mouseMoveHandler;
+                    this._InputTextBox.MouseUp -= mouseUpHandler;
+                    this._InputTextBox.MouseWheel -= mouseWheelHandler;
+                    this._InputTextBox.MouseEnter -= mouseEnterHandler;
+                    this._InputTextBox.MouseHover -= mouseHoverHandler;
+                    this._InputTextBox.MouseLeave -= mouseLeaveHandler;
                 }
                 this._InputTextBox = value;
                 if (this._InputTextBox != null)
                 {
-                    this._InputTextBox.MouseClick += handler;
-                    this._InputTextBox.MouseDoubleClick += handler2;
-                    this._InputTextBox.MouseDown += handler3;
-                    this._InputTextBox.MouseMove += handler4;
-                    this._InputTextBox.MouseUp += handler5;
-                    this._InputTextBox.MouseWheel += handler6;
-                    this._InputTextBox.MouseEnter += handler7;
-                    this._InputTextBox.MouseHover += handler8;
-                    this._InputTextBox.MouseLeave += handler9;
+                    this._InputTextBox.MouseClick += mouseClickHandler;
+                    this._InputTextBox.MouseDoubleClick += mouseDoubleClickHandler;
+                    this._InputTextBox.MouseDown += mouseDownHandler;
+                    this._InputTextBox.MouseMove += mouseMoveHandler;
+                    this._InputTextBox.MouseUp += mouseUpHandler;
+                    this._InputTextBox.MouseWheel += mouseWheelHandler;
+                    this._InputTextBox.MouseEnter += mouseEnterHandler;
+                    this._InputTextBox.MouseHover += mouseHoverHandler;
+                    this._InputTextBox.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
