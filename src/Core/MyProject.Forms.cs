@@ -10,11 +10,11 @@ namespace Core
         internal sealed partial class ProjectForms
         {
             [DebuggerHidden]
-            private static T Create__Instance__<T>(T Instance) where T : Form, new()
+            private static T Create__Instance__<T>(T instance) where T : Form, new()
             {
-                if ((Instance != null) && !Instance.IsDisposed)
+                if ((instance != null) && !instance.IsDisposed)
                 {
-                    return Instance;
+                    return instance;
                 }
                 if (formBeingCreated == null)
                 {
